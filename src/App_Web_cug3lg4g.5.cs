@@ -577,7 +577,7 @@ public class Contact_Support : System.Web.UI.Page, System.Web.SessionState.IRequ
     /// One connection object is created for each page instance, so each request gets its own. The
     /// handlers open and close it around each database step.
     /// </summary>
-    System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=E:\home made software\Web Pages\NOKIA - Copy\NOKIA.mdb.accdb");
+    System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(System.Configuration.ConfigurationManager.ConnectionStrings["NOKIA"].ConnectionString);
     
     System.Data.OleDb.OleDbCommand cmd;
     
