@@ -679,8 +679,9 @@ double z1;
             if (rea.Read())
             {
                 // The aggregate comes back as a single value, which is converted to double. This
-                // is the type that is later bound to the Sr_no parameter.
-                z1 = Convert.ToDouble(rea.GetValue(0));
+                // is the type that is later bound to the Sr_no parameter. An empty table gives a
+                // database null, counted as 0.
+                z1 = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
                 if (z1 < 1)
                 {
                     z1 = 1;
@@ -688,6 +689,7 @@ double z1;
                 else
                 {
                     z1 = z1 + 1;
+                }
                     try
                     {
                         // The time is stored as text in the server's short time format, taken at
@@ -720,19 +722,18 @@ double z1;
                         
                       string Alert2 = "alert(\"Request Submitted!\");";
                       ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert2, true);
+                      con.Close();
                     }
 
                     catch (Exception err1)
                     {
                         err1.Message.ToString();
-                        string Alert1 = "alert(\"\");";
-                        // The exception message is appended after the alert statement and sent to
-                        // the browser as script text.
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", (Alert1 + err1.Message.ToString()), true);
+                        string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err1.Message, true) + ");";
+                        // The exception message is shown in the alert.
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
                         con.Close();
 
                     }
-                }
             }
             else
             {
@@ -747,8 +748,8 @@ double z1;
 
         catch (Exception err2)
         {
-            string Alert1 = "alert(\"\");";
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", (Alert1 + err2.Message.ToString()), true);
+            string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err2.Message, true) + ");";
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
             con.Close();
         }
     }
@@ -825,7 +826,7 @@ double z1;
             rea = cmd.ExecuteReader();
             if (rea.Read())
             {
-                z1 = Convert.ToDouble(rea.GetValue(0));
+                z1 = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
                 if (z1 < 1)
                 {
                     z1 = 1;
@@ -833,6 +834,7 @@ double z1;
                 else
                 {
                     z1 = z1 + 1;
+                }
                     try
                     {
                         // TextBox4 belongs to the contact form. It is reused here only to carry
@@ -867,17 +869,17 @@ double z1;
                         
                         string Alert2 = "alert(\"Mail Sent!\");";
                         ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert2, true);
+                        con.Close();
                     }
 
                     catch (Exception err1)
                     {
                         err1.Message.ToString();
-                        string Alert1 = "alert(\"\");";
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", (Alert1 + err1.Message.ToString()), true);
+                        string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err1.Message, true) + ");";
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
                         con.Close();
 
                     }
-                }
             }
             else
             {
@@ -891,8 +893,8 @@ double z1;
 
         catch (Exception err2)
         {
-            string Alert1 = "alert(\"\");";
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", (Alert1 + err2.Message.ToString()), true);
+            string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err2.Message, true) + ");";
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
             con.Close();
         }
     }

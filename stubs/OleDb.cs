@@ -1,12 +1,16 @@
 // Stand-in for the OLE DB provider of System.Data.OleDb, which Mono does not implement and whose
 // Access engine (Microsoft.ACE.OLEDB) is Windows-only: just the members that the site calls,
 // handing the work on to SQLite through Mono.Data.Sqlite.
+using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb {
     public class OleDbConnection {
         internal readonly SqliteConnection Sqlite;
+        // The commands and readers made on this connection. SQLite keeps the file open while any of
+        // them is alive, so Close releases them, as OLE DB closes a connection's open reader with it.
+        internal readonly List<IDisposable> Statements = new List<IDisposable>();
 
         public OleDbConnection(string connectionString) {
             // The provider name means nothing to SQLite; the data source is kept as it is.
@@ -20,22 +24,29 @@ namespace System.Data.OleDb {
         }
 
         public void Close() {
+            Statements.ForEach(statement => statement.Dispose());
+            Statements.Clear();
             Sqlite.Close();
         }
     }
 
     public class OleDbCommand {
         readonly SqliteCommand command;
+        readonly OleDbConnection connection;
 
         public OleDbCommand(string commandText, OleDbConnection connection) {
+            this.connection = connection;
             command = new SqliteCommand(commandText, connection.Sqlite);
+            connection.Statements.Add(command);
             Parameters = new OleDbParameterCollection(command.Parameters);
         }
 
         public OleDbParameterCollection Parameters { get; }
 
         public OleDbDataReader ExecuteReader() {
-            return new OleDbDataReader(command.ExecuteReader());
+            var reader = command.ExecuteReader();
+            connection.Statements.Add(reader);
+            return new OleDbDataReader(reader);
         }
 
         public int ExecuteNonQuery() {

@@ -39,14 +39,19 @@ public sealed class Site : IDisposable {
         return await Client.PostAsync(page, new FormUrlEncodedContent(form));
     }
 
+    const string Database = "site/App_Data/NOKIA.mdb.accdb";
+
     // Runs a query on the site's database with the sqlite3 tool and returns its rows, "|" between columns.
-    public static string Sql(string query) {
-        var sqlite = Process.Start(new ProcessStartInfo("sqlite3", [Root + "site/App_Data/NOKIA.mdb.accdb", query]) {
-            RedirectStandardOutput = true
-        })!;
-        var rows = sqlite.StandardOutput.ReadToEnd().Trim();
-        sqlite.WaitForExit();
-        return rows;
+    public static string Sql(string query) => Run("sqlite3", Root + Database, query);
+
+    // The files that processes hold open on the site's database, one a line.
+    public static string OpenDatabaseFiles() => Run("bash", "-c", $"ls -l /proc/[0-9]*/fd 2>/dev/null | grep -F '{Root + Database}' || true");
+
+    static string Run(string file, params string[] arguments) {
+        var process = Process.Start(new ProcessStartInfo(file, arguments) { RedirectStandardOutput = true })!;
+        var output = process.StandardOutput.ReadToEnd().Trim();
+        process.WaitForExit();
+        return output;
     }
 
     public void Dispose() {

@@ -18,27 +18,33 @@ public class SiteTests(Site site) : IClassFixture<Site> {
     }
 
     [Fact]
-    public async Task ContactRequestIsStoredUnderTheNextNumber() {
-        var next = Site.Sql("select max(Sr_no) + 1 from contact_support");
-        var response = await site.PostBack("Contact Support.aspx", "Button6",
-            ("TextBox1", "Ann Lee"), ("TextBox2", "ann@example.com"), ("DropDownList1", "Finland"), ("CheckBox1", "on"));
-        var html = await response.Content.ReadAsStringAsync();
-        Assert.Contains("alert(\"Request Submitted!\")", html);
-        Assert.DoesNotContain("Ann Lee", html);
-        Assert.DoesNotContain("ann@example.com", html);
-        Assert.Matches($@"^Ann Lee\|ann@example.com\|Finland\|{Regex(DateTime.Today.ToShortDateString())}\|\d+:\d\d",
-            Site.Sql($"select Name, Email, Location, Date, Time from contact_support where Sr_no = {next}"));
+    public async Task ContactRequestsAreStoredNumberedFromOne() {
+        Site.Sql("delete from contact_support");
+        foreach (var number in new[] { 1, 2 }) {
+            var response = await site.PostBack("Contact Support.aspx", "Button6",
+                ("TextBox1", "Ann Lee"), ("TextBox2", "ann@example.com"), ("DropDownList1", "Finland"), ("CheckBox1", "on"));
+            var html = await response.Content.ReadAsStringAsync();
+            Assert.Contains("alert(\"Request Submitted!\")", html);
+            Assert.DoesNotContain("Ann Lee", html);
+            Assert.DoesNotContain("ann@example.com", html);
+            Assert.Matches($@"^Ann Lee\|ann@example.com\|Finland\|{Regex(DateTime.Today.ToShortDateString())}\|\d+:\d\d",
+                Site.Sql($"select Name, Email, Location, Date, Time from contact_support where Sr_no = {number}"));
+            Assert.Equal("", Site.OpenDatabaseFiles());
+        }
     }
 
     [Fact]
-    public async Task SupportMailIsStoredUnderTheNextNumber() {
-        var next = Site.Sql("select max(Sr_no) + 1 from mail_support");
-        var response = await site.PostBack("Contact Support.aspx", "Button7", MailFields);
-        var html = await response.Content.ReadAsStringAsync();
-        Assert.Contains("alert(\"Mail Sent!\")", html);
-        foreach (var text in new[] { "Bo Berg", "bo@example.com", "Drains fast", "Flat by noon" }) Assert.DoesNotContain(text, html);
-        Assert.Matches($@"^Bo Berg\|bo@example.com\|India\|Nokia 7 Plus\|Battery\|Drains fast\|Flat by noon\|{Regex(DateTime.Today.ToShortDateString())}\|\d+:\d\d",
-            Site.Sql($"select Name, Email, Location, Product, IssueType, Issue, Details, Date, Time from mail_support where Sr_no = {next}"));
+    public async Task SupportMailsAreStoredNumberedFromOne() {
+        Site.Sql("delete from mail_support");
+        foreach (var number in new[] { 1, 2 }) {
+            var response = await site.PostBack("Contact Support.aspx", "Button7", MailFields);
+            var html = await response.Content.ReadAsStringAsync();
+            Assert.Contains("alert(\"Mail Sent!\")", html);
+            foreach (var text in new[] { "Bo Berg", "bo@example.com", "Drains fast", "Flat by noon" }) Assert.DoesNotContain(text, html);
+            Assert.Matches($@"^Bo Berg\|bo@example.com\|India\|Nokia 7 Plus\|Battery\|Drains fast\|Flat by noon\|{Regex(DateTime.Today.ToShortDateString())}\|\d+:\d\d",
+                Site.Sql($"select Name, Email, Location, Product, IssueType, Issue, Details, Date, Time from mail_support where Sr_no = {number}"));
+            Assert.Equal("", Site.OpenDatabaseFiles());
+        }
     }
 
     [Fact]
