@@ -631,7 +631,7 @@ TextBox3.Text = System.DateTime.Today.ToShortDateString();
     /// read and the row is inserted into contact_support.
     /// </summary>
     protected void Button6_Click(object sender, System.EventArgs e) {
-double z1;
+double srNo;
 
         //Validation
         if ((TextBox1.Text == "") || (TextBox1.Text == "Enter Name*"))
@@ -681,14 +681,14 @@ double z1;
                 // The aggregate comes back as a single value, which is converted to double. This
                 // is the type that is later bound to the Sr_no parameter. An empty table gives a
                 // database null, counted as 0.
-                z1 = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
-                if (z1 < 1)
+                srNo = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
+                if (srNo < 1)
                 {
-                    z1 = 1;
+                    srNo = 1;
                 }
                 else
                 {
-                    z1 = z1 + 1;
+                    srNo = srNo + 1;
                 }
                     try
                     {
@@ -706,7 +706,7 @@ double z1;
                         // OLE DB binds "?" placeholders by position and ignores these names. The
                         // order of the AddWithValue calls therefore decides which column gets
                         // which value.
-                        cmd.Parameters.AddWithValue("@Sr_no", z1);
+                        cmd.Parameters.AddWithValue("@Sr_no", srNo);
                         cmd.Parameters.AddWithValue("@Name", TextBox1.Text);
                         cmd.Parameters.AddWithValue("@Email", TextBox2.Text);
                         cmd.Parameters.AddWithValue("@Location", DropDownList1.SelectedItem.Text.ToString());
@@ -759,7 +759,7 @@ double z1;
     /// validate fields in order, read the max serial number from mail_support, then insert one row.
     /// </summary>
     protected void Button7_Click(object sender, System.EventArgs e) {
-double z1;
+double srNo;
 
         //Validation
         if ((TextBox5.Text == "") || (TextBox5.Text == "First Name Last Name**"))
@@ -826,14 +826,14 @@ double z1;
             rea = cmd.ExecuteReader();
             if (rea.Read())
             {
-                z1 = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
-                if (z1 < 1)
+                srNo = Convert.IsDBNull(rea.GetValue(0)) ? 0 : Convert.ToDouble(rea.GetValue(0));
+                if (srNo < 1)
                 {
-                    z1 = 1;
+                    srNo = 1;
                 }
                 else
                 {
-                    z1 = z1 + 1;
+                    srNo = srNo + 1;
                 }
                     try
                     {
@@ -847,7 +847,7 @@ double z1;
                         // The ten placeholders bind by position. Adding or reordering a column in
                         // mail_support needs the parameter list below changed to match.
                         cmd = new System.Data.OleDb.OleDbCommand("Insert into mail_support values(?,?,?,?,?,?,?,?,?,?)", con);
-                        cmd.Parameters.AddWithValue("@Sr_no", z1);
+                        cmd.Parameters.AddWithValue("@Sr_no", srNo);
                         cmd.Parameters.AddWithValue("@Name", TextBox5.Text);
                         cmd.Parameters.AddWithValue("@Email", TextBox6.Text);
                         cmd.Parameters.AddWithValue("@Location", DropDownList2.SelectedItem.Text.ToString());
