@@ -709,7 +709,7 @@ double srNo;
                         cmd.Parameters.AddWithValue("@Sr_no", srNo);
                         cmd.Parameters.AddWithValue("@Name", TextBox1.Text);
                         cmd.Parameters.AddWithValue("@Email", TextBox2.Text);
-                        cmd.Parameters.AddWithValue("@Location", DropDownList1.SelectedItem.Text.ToString());
+                        cmd.Parameters.AddWithValue("@Location", DropDownList1.SelectedItem.Text);
                         // TextBox3 holds today's short date string, written by Page_Load on this
                         // same request. Its format follows the server's current culture.
                         cmd.Parameters.AddWithValue("@Date", TextBox3.Text);
@@ -727,7 +727,6 @@ double srNo;
 
                     catch (Exception err1)
                     {
-                        err1.Message.ToString();
                         string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err1.Message, true) + ");";
                         // The exception message is shown in the alert.
                         ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
@@ -850,9 +849,9 @@ double srNo;
                         cmd.Parameters.AddWithValue("@Sr_no", srNo);
                         cmd.Parameters.AddWithValue("@Name", TextBox5.Text);
                         cmd.Parameters.AddWithValue("@Email", TextBox6.Text);
-                        cmd.Parameters.AddWithValue("@Location", DropDownList2.SelectedItem.Text.ToString());
-                        cmd.Parameters.AddWithValue("@Product", DropDownList3.SelectedItem.Text.ToString());
-                        cmd.Parameters.AddWithValue("@IssueType", DropDownList4.SelectedItem.Text.ToString());
+                        cmd.Parameters.AddWithValue("@Location", DropDownList2.SelectedItem.Text);
+                        cmd.Parameters.AddWithValue("@Product", DropDownList3.SelectedItem.Text);
+                        cmd.Parameters.AddWithValue("@IssueType", DropDownList4.SelectedItem.Text);
                         cmd.Parameters.AddWithValue("@Issue", TextBox9.Text);
                         cmd.Parameters.AddWithValue("@Details", TextBox7.Text);
                         // The date is the same TextBox3 value that Page_Load sets on every
@@ -874,7 +873,6 @@ double srNo;
 
                     catch (Exception err1)
                     {
-                        err1.Message.ToString();
                         string Alert1 = "alert(" + HttpUtility.JavaScriptStringEncode(err1.Message, true) + ");";
                         ScriptManager.RegisterStartupScript(this, this.GetType(), "ServerControlScript", Alert1, true);
                         con.Close();
